@@ -19,14 +19,14 @@ namespace TalroDor.AA
         {
             aSource.Play();
 
-            StartCoroutine(DesatcivateWhenFinishPlaying());
+            StartCoroutine(DeactivateWhenFinishPlaying());
         }
 
         /// <summary>
         /// Deactivates the object when the sound has finished playing.
         /// </summary>
         /// <returns>The when finish playing.</returns>
-        IEnumerator DesatcivateWhenFinishPlaying()
+        IEnumerator DeactivateWhenFinishPlaying()
         {
             // Waits one frame first, so the while loop below doesn't see isPlaying as false right
             // after Play() and deactivate at once.
